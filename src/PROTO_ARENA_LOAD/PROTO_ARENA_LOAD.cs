@@ -153,4 +153,25 @@ namespace PROTO_ARENA_LOAD
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+
+    /// <summary>
+
+    /// One hero of TSM_ARENA_LOAD_BEGIN, named by Index in the progress, online and ready messages.
+
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"TArenaLoadHero")]
+    public partial class TArenaLoadHero : IExtensible
+    {
+        private uint _Index;
+        [ProtoMember(1, IsRequired = true, Name = @"Index", DataFormat = DataFormat.TwosComplement)]
+        public uint Index
+        {
+            get { return _Index; }
+            set { _Index = value; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }

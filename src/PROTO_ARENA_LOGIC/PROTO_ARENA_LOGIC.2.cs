@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using PROTO_HEAD;
-using PROTO_COMMON;
 
 namespace PROTO_ARENA_LOGIC {
   /// <summary>

@@ -252,4 +252,57 @@ namespace PROTO_CLIENT_CHALLENGE
 		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
+	/// <summary>
+
+	/// One tank of a TFIGHT_SNAP, with its parts.
+
+	/// </summary>
+	[Serializable, ProtoContract(Name = @"TTank")]
+	public class TTank : IExtensible
+	{
+		private uint _Id;
+		[ProtoMember(1, IsRequired = true, Name = @"Id", DataFormat = DataFormat.TwosComplement)]
+		public uint Id
+		{
+			get { return _Id; }
+			set { _Id = value; }
+		}
+		private readonly List<TTankParts> _Parts = new List<TTankParts>();
+		[ProtoMember(2, Name = @"Parts", DataFormat = DataFormat.Default)]
+		public List<TTankParts> Parts
+		{
+			get { return _Parts; }
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	/// <summary>
+
+	/// One player of TSM_PLAYER_LIST and TSM_WINNER_LIST_S, with its fight snapshot.
+
+	/// </summary>
+	[Serializable, ProtoContract(Name = @"TChallengePlayer")]
+	public class TChallengePlayer : IExtensible
+	{
+		private string _Name;
+		[ProtoMember(1, IsRequired = true, Name = @"Name", DataFormat = DataFormat.Default)]
+		public string Name
+		{
+			get { return _Name; }
+			set { _Name = value; }
+		}
+		private TFIGHT_SNAP _Snap;
+		[ProtoMember(2, IsRequired = true, Name = @"Snap", DataFormat = DataFormat.Default)]
+		public TFIGHT_SNAP Snap
+		{
+			get { return _Snap; }
+			set { _Snap = value; }
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
 }

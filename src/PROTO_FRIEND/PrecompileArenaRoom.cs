@@ -1167,6 +1167,118 @@ namespace PROTO_FRIEND
         }
     }
 
+    /// <summary>
+    /// One player of the quick list, as TSM_FRIEND_QUICK_ADD carries it.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"TCltQuickPlayer")]
+    public class TCltQuickPlayer : global::ProtoBuf.IExtensible
+    {
+        private string _szID;
+        private string _szName;
+
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name = @"szID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string szID
+        {
+            get
+            {
+                return _szID;
+            }
+            set
+            {
+                _szID = value;
+            }
+        }
+
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name = @"szName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string szName
+        {
+            get
+            {
+                return _szName;
+            }
+            set
+            {
+                _szName = value;
+            }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
+    /// <summary>
+    /// One friend, changed by szID through TSM_FRIEND_MOVE and TSM_FRIEND_LINE_CHG.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"TCltFriendInfo")]
+    public class TCltFriendInfo : global::ProtoBuf.IExtensible
+    {
+        private string _szID;
+        private string _szName;
+        private uint _eType;
+        private bool _bOnline;
+
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name = @"szID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string szID
+        {
+            get
+            {
+                return _szID;
+            }
+            set
+            {
+                _szID = value;
+            }
+        }
+
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name = @"szName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string szName
+        {
+            get
+            {
+                return _szName;
+            }
+            set
+            {
+                _szName = value;
+            }
+        }
+
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name = @"eType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint eType
+        {
+            get
+            {
+                return _eType;
+            }
+            set
+            {
+                _eType = value;
+            }
+        }
+
+        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, Name = @"bOnline", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool bOnline
+        {
+            get
+            {
+                return _bOnline;
+            }
+            set
+            {
+                _bOnline = value;
+            }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
 }
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -506,6 +506,36 @@ namespace PROTO_ROULETTE
             { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+    /// <summary>
+    /// The three roulettes, behind the slots 1 to 3 of TSM_FREETIMES, TSM_LIMIT and TSM_FIRST_SHOOT.
+    /// </summary>
+    [ProtoContractAttribute(Name=@"ERouletteType")]
+    public enum ERouletteType
+    {
+        [ProtoEnum(Name=@"emRouletteType_0", Value=0)]
+        emRouletteType_0 = 0,
+        [ProtoEnum(Name=@"emRouletteType_1", Value=1)]
+        emRouletteType_1 = 1,
+        [ProtoEnum(Name=@"emRouletteType_2", Value=2)]
+        emRouletteType_2 = 2,
+        [ProtoEnum(Name=@"_ROULETTE_TYPE_COUNT_", Value=3)]
+        _ROULETTE_TYPE_COUNT_ = 3,
+    }
+
+    /// <summary>
+    /// The two kinds of cost of TSM_ROULETTE: Consume, or ConsumeItemId and ConsumeItemNum.
+    /// </summary>
+    [ProtoContractAttribute(Name=@"EConsumeType")]
+    public enum EConsumeType
+    {
+        [ProtoEnum(Name=@"emConsumeType_0", Value=0)]
+        emConsumeType_0 = 0,
+        [ProtoEnum(Name=@"emConsumeType_1", Value=1)]
+        emConsumeType_1 = 1,
+        [ProtoEnum(Name=@"_CONSUME_TYPE_COUNT_", Value=2)]
+        _CONSUME_TYPE_COUNT_ = 2,
+    }
+
 }
 namespace PROTO_ROWLOGIN
 {
