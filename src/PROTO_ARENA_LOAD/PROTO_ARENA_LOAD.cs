@@ -155,9 +155,7 @@ namespace PROTO_ARENA_LOAD
     }
 
     /// <summary>
-
     /// One hero of TSM_ARENA_LOAD_BEGIN, named by Index in the progress, online and ready messages.
-
     /// </summary>
     [Serializable, ProtoContract(Name = @"TArenaLoadHero")]
     public partial class TArenaLoadHero : IExtensible

@@ -253,9 +253,7 @@ namespace PROTO_CLIENT_CHALLENGE
 	}
 
 	/// <summary>
-
 	/// One tank of a TFIGHT_SNAP, with its parts.
-
 	/// </summary>
 	[Serializable, ProtoContract(Name = @"TTank")]
 	public class TTank : IExtensible
@@ -279,9 +277,7 @@ namespace PROTO_CLIENT_CHALLENGE
 	}
 
 	/// <summary>
-
 	/// One player of TSM_PLAYER_LIST and TSM_WINNER_LIST_S, with its fight snapshot.
-
 	/// </summary>
 	[Serializable, ProtoContract(Name = @"TChallengePlayer")]
 	public class TChallengePlayer : IExtensible

@@ -507,7 +507,7 @@ namespace PROTO_ROULETTE
     }
 
     /// <summary>
-    /// The three roulettes, behind the slots 1 to 3 of TSM_FREETIMES, TSM_LIMIT and TSM_FIRST_SHOOT.
+    /// The three roulettes behind slots 1 to 3 of TSM_FREETIMES, TSM_LIMIT and TSM_FIRST_SHOOT.
     /// </summary>
     [ProtoContractAttribute(Name=@"ERouletteType")]
     public enum ERouletteType
