@@ -638,9 +638,8 @@ namespace PROTO_FRIEND
         }
 
         /// <summary>
-        /// Field 23 is a length-delimited string. Its tag fits in one byte because field numbers up
-        /// to 15 take one byte and numbers 16 to 2047 take two, so this tag actually uses two
-        /// bytes.
+        /// Field 23 is a length-delimited string. Its tag takes two bytes, because field numbers up
+        /// to 15 take one byte and numbers 16 to 2047 take two.
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(23, IsRequired = true, Name = @"CorpsName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string CorpsName
